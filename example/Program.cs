@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Gartetix.GartetixX.Localization;
 
 namespace Gartetix.GartetixX.Localization.Example
@@ -18,7 +19,34 @@ namespace Gartetix.GartetixX.Localization.Example
 			// Localized strings
 			Console.WriteLine("Language.About: " + Language.About);
 			Console.WriteLine("Language.LocalizationPathToStatesXML: " + Language.LocalizationPathToStatesXML);
-			Console.WriteLine("Language.ResourceManager \"Accept\": " + Language.ResourceManager.GetString("Accept"));
+			Console.WriteLine("ProLocalization.resMan \"Accept\": " + ProLocalization.resMan.GetString("Accept"));
+			Console.WriteLine("ProLocalization.resManError \"DatabaseNotFound\": " + ProLocalization.resManError.GetString("DatabaseNotFound"));
+			Console.WriteLine("ProLocalization.GenderResMan \"herr\": " + ProLocalization.GenderResMan.GetString("herr"));
+
+			// Country names
+			Console.WriteLine("GetCountryNameByCode(\"AT\"): " + ProLocalization.GetCountryNameByCode("AT"));
+			Console.WriteLine("GetCountryCodeByName(\"Germany\"): " + ProLocalization.GetCountryCodeByName("Germany"));
+			Console.WriteLine("LocalizedCountryListForDataBinding: " + string.Join(", ", ProLocalization.LocalizedCountryListForDataBinding.Take(5).Select(c => c.Key + "=" + c.Value)));
+
+			// States
+			Console.WriteLine("LocalizedStatesListString(\"AT\"): " + string.Join(", ", ProLocalization.LocalizedStatesListString("AT")));
+
+			// Postcodes
+			ProLocalization.CreatePostCodeCityList();
+			Console.WriteLine("PostCodeCityList[\"01665\"]: " + string.Join(", ", ProLocalization.PostCodeCityList["01665"].Select(c => c.City + " (" + c.State + ", " + c.CountryCode + ")")));
+
+			// Import matching
+			Console.WriteLine("CheckImportCountry(\"germany\"): " + ProLocalization.CheckImportCountry("germany"));
+			var lImportState = ProLocalization.CheckImportState("BY");
+			Console.WriteLine("CheckImportState(\"BY\"): " + lImportState.Item1 + ", " + lImportState.Item2);
+			Console.WriteLine("ChangeAustrianShortCodeToIsoCode(\"D\"): " + ProLocalization.ChangeAustrianShortCodeToIsoCode("D"));
+
+			// Text language
+			Console.WriteLine("IdentifyTextLanguage(\"Wir haben heute keine Zeit ...\"): " + ProLocalization.IdentifyTextLanguage("Wir haben heute keine Zeit, weil das Wetter so schön ist."));
+
+			// Formats and codes
+			Console.WriteLine("GetLanguageCodeForPintura(): " + ProLocalization.GetLanguageCodeForPintura());
+			Console.WriteLine("ShortDatePattern: " + ProLocalization.ShortDatePattern + ", DateTimeFormats: " + string.Join(", ", ProLocalization.DateTimeFormats.Select(c => c.Name)));
 
 			// Language-name text helpers
 			Console.WriteLine("SplitLanguage(0, \"German [de]\"): " + LanguageString.SplitLanguage(0, "German [de]"));

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using DevExpress.XtraRichEdit.Fields.Expression;
 using System.Xml;
 using System.Text.RegularExpressions;
 using System.Threading;

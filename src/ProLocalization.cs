@@ -522,9 +522,9 @@ namespace Gartetix.GartetixX.Localization {
 
                         if (stateKeyValue != null && stateKeyName == null)
                         {
-                            // After a code match, the name looked up by the input text is usually
-                            // null, so the first element can be null.
-                            stateKeyName = singleTerritoryStates.Where(s => s.Value.ToUpper() == stateName.ToUpper()).FirstOrDefault().Value;
+                            // After a code match, the first element is the territory code, as in
+                            // the search by name.
+                            stateKeyName = LocalizedStatesList.Where(s => s.Value == singleTerritoryStates).FirstOrDefault().Key;
                             break;
                         }
                     }

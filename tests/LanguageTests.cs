@@ -1,4 +1,3 @@
-using System.Resources;
 using Xunit;
 
 namespace Gartetix.GartetixX.Localization.Tests
@@ -11,11 +10,10 @@ namespace Gartetix.GartetixX.Localization.Tests
 		[Fact]
 		public void LocalizedStrings_ComeFromTheEmbeddedResources()
 		{
-			var lAssembly = typeof(Language).Assembly;
-
 			Assert.Equal("\\xml\\localizationPathStates.xml", Language.LocalizationPathToStatesXML);
-			Assert.Equal("Database not found", new ResourceManager("Gartetix.GartetixX.Localization.ErrorLanguage", lAssembly).GetString("DatabaseNotFound"));
-			Assert.Equal("Mr", new ResourceManager("Gartetix.GartetixX.Localization.Resources.GenderTitles", lAssembly).GetString("herr"));
+			Assert.Equal("About", ProLocalization.resMan.GetString("About"));
+			Assert.Equal("Database not found", ProLocalization.resManError.GetString("DatabaseNotFound"));
+			Assert.Equal("Mr", ProLocalization.GenderResMan.GetString("herr"));
 		}
 	}
 }
