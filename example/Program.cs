@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
 using Gartetix.GartetixX.Localization;
 
 namespace Gartetix.GartetixX.Localization.Example
@@ -47,6 +50,21 @@ namespace Gartetix.GartetixX.Localization.Example
 			// Formats and codes
 			Console.WriteLine("GetLanguageCodeForPintura(): " + ProLocalization.GetLanguageCodeForPintura());
 			Console.WriteLine("ShortDatePattern: " + ProLocalization.ShortDatePattern + ", DateTimeFormats: " + string.Join(", ", ProLocalization.DateTimeFormats.Select(c => c.Name)));
+
+			// Gender from a first name: a host has a Windows Forms synchronization context.
+			// BuildNamesTrie starts its loading task on the current task scheduler, so it is called
+			// on one whose completion shows that the lists are ready.
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			var lHostContext = SynchronizationContext.Current;
+			var lNamesLoader = new ConcurrentExclusiveSchedulerPair();
+			Task.Factory.StartNew(() =>
+			{
+				SynchronizationContext.SetSynchronizationContext(lHostContext);
+				GenderNames.BuildNamesTrie();
+			}, CancellationToken.None, TaskCreationOptions.None, lNamesLoader.ConcurrentScheduler).Wait();
+			lNamesLoader.Complete();
+			lNamesLoader.Completion.Wait();
+			Console.WriteLine("NameIsOfTypeFemale: Anna " + GenderNames.NameIsOfTypeFemale("Anna") + ", Thomas " + GenderNames.NameIsOfTypeFemale("Thomas") + ", Xaver " + (GenderNames.NameIsOfTypeFemale("Xaver")?.ToString() ?? "null"));
 
 			// Language-name text helpers
 			Console.WriteLine("SplitLanguage(0, \"German [de]\"): " + LanguageString.SplitLanguage(0, "German [de]"));
