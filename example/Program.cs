@@ -66,6 +66,10 @@ namespace Gartetix.GartetixX.Localization.Example
 			lNamesLoader.Completion.Wait();
 			Console.WriteLine("NameIsOfTypeFemale: Anna " + GenderNames.NameIsOfTypeFemale("Anna") + ", Thomas " + GenderNames.NameIsOfTypeFemale("Thomas") + ", Xaver " + (GenderNames.NameIsOfTypeFemale("Xaver")?.ToString() ?? "null"));
 
+			// Hyphenation: print language 0 is German, 1 English
+			Console.WriteLine("Hyphenation \"Silbentrennung\": " + string.Join(", ", Hyphenation.GetHyphenationPoints("Silbentrennung", Hyphenation.GetHyphenDictionaryByPrintLanguageEnum(0))));
+			Console.WriteLine("Hyphenation \"hyphenation\": " + string.Join(", ", Hyphenation.GetHyphenationPoints("hyphenation", Hyphenation.GetHyphenDictionaryByPrintLanguageEnum(1))));
+
 			// Language-name text helpers
 			Console.WriteLine("SplitLanguage(0, \"German [de]\"): " + LanguageString.SplitLanguage(0, "German [de]"));
 			Console.WriteLine("SplitLanguage(1, \"German [de]\"): " + LanguageString.SplitLanguage(1, "German [de]"));
