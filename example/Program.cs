@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -65,6 +66,17 @@ namespace Gartetix.GartetixX.Localization.Example
 			lNamesLoader.Complete();
 			lNamesLoader.Completion.Wait();
 			Console.WriteLine("NameIsOfTypeFemale: Anna " + GenderNames.NameIsOfTypeFemale("Anna") + ", Thomas " + GenderNames.NameIsOfTypeFemale("Thomas") + ", Xaver " + (GenderNames.NameIsOfTypeFemale("Xaver")?.ToString() ?? "null"));
+
+			// Spell-check dictionaries, and a checker for a control; a host hands in its language names
+			ProLocalization.LocalizedLanguagesNames = new Dictionary<string, string> { { "de", "Deutsch" }, { "en", "English" } };
+			Console.WriteLine("DictionaryManager.InitData(): " + string.Join(", ", DictionaryManager.InitData()));
+			Console.WriteLine("InitializedHunspellDictionaries: " + DictionaryManager.InitializedHunspellDictionaries.Count + ", custom dictionary: " + DictionaryManager.InitializedCustomDictionary.DictionaryPath);
+			using (var lTextBox = new TextBox())
+			{
+				var lSpellChecker = SpellChecking.SetupSpellCheckerForControl(lTextBox, "de");
+				Console.WriteLine("SetupSpellCheckerForControl(TextBox, \"de\"): culture " + lSpellChecker.Culture.Name + ", dictionaries " + string.Join(", ", lSpellChecker.Dictionaries.Select(d => d.Culture.Name)));
+				SpellChecking.RemoveEvents(lSpellChecker);
+			}
 
 			// Hyphenation: print language 0 is German, 1 English
 			Console.WriteLine("Hyphenation \"Silbentrennung\": " + string.Join(", ", Hyphenation.GetHyphenationPoints("Silbentrennung", Hyphenation.GetHyphenDictionaryByPrintLanguageEnum(0))));

@@ -1,6 +1,6 @@
 using DevExpress.XtraSpellChecker;
 using Gartetix.GartetixX.Log;
-using Gartetix.GartetixX.Log.ErrorLogger;
+using static Gartetix.GartetixX.Log.ErrorLogger;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
