@@ -30,6 +30,15 @@ namespace DevExpress.XtraSpellChecker
 		/// </summary>
 		protected void ReadWords(Stream aDictionary, Stream anAlphabet)
 		{
+			ReadWordList(aDictionary);
+			ReadAlphabet(anAlphabet);
+		}
+
+		/// <summary>
+		/// Reads a word file, one word a line.
+		/// </summary>
+		protected void ReadWordList(Stream aDictionary)
+		{
 			_words.Clear();
 			using (var lReader = new StreamReader(aDictionary))
 			{
@@ -43,7 +52,6 @@ namespace DevExpress.XtraSpellChecker
 					}
 				}
 			}
-			ReadAlphabet(anAlphabet);
 		}
 
 		/// <summary>
@@ -94,11 +102,11 @@ namespace DevExpress.XtraSpellChecker
 			_words.Clear();
 			if (File.Exists(DictionaryPath))
 			{
-				_words.UnionWith(File.ReadAllLines(DictionaryPath));
+				ReadWordList(File.OpenRead(DictionaryPath));
 			}
 			if (File.Exists(AlphabetPath))
 			{
-				_alphabet = File.ReadAllText(AlphabetPath).Trim();
+				ReadAlphabet(File.OpenRead(AlphabetPath));
 			}
 		}
 
