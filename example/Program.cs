@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Gartetix.GartetixX.Localization;
 
@@ -52,19 +51,10 @@ namespace Gartetix.GartetixX.Localization.Example
 			Console.WriteLine("GetLanguageCodeForPintura(): " + ProLocalization.GetLanguageCodeForPintura());
 			Console.WriteLine("ShortDatePattern: " + ProLocalization.ShortDatePattern + ", DateTimeFormats: " + string.Join(", ", ProLocalization.DateTimeFormats.Select(c => c.Name)));
 
-			// Gender from a first name: a host has a Windows Forms synchronization context.
-			// BuildNamesTrie starts its loading task on the current task scheduler, so it is called
-			// on one whose completion shows that the lists are ready.
+			// Gender from a first name: a host calls BuildNamesTrie on its UI thread, with a Windows
+			// Forms synchronization context, and asks while the lists may still be loading.
 			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-			var lHostContext = SynchronizationContext.Current;
-			var lNamesLoader = new ConcurrentExclusiveSchedulerPair();
-			Task.Factory.StartNew(() =>
-			{
-				SynchronizationContext.SetSynchronizationContext(lHostContext);
-				GenderNames.BuildNamesTrie();
-			}, CancellationToken.None, TaskCreationOptions.None, lNamesLoader.ConcurrentScheduler).Wait();
-			lNamesLoader.Complete();
-			lNamesLoader.Completion.Wait();
+			GenderNames.BuildNamesTrie();
 			Console.WriteLine("NameIsOfTypeFemale: Anna " + GenderNames.NameIsOfTypeFemale("Anna") + ", Thomas " + GenderNames.NameIsOfTypeFemale("Thomas") + ", Xaver " + (GenderNames.NameIsOfTypeFemale("Xaver")?.ToString() ?? "null"));
 
 			// Spell-check dictionaries, and a checker for a control; a host hands in its language names

@@ -16,13 +16,14 @@ namespace Gartetix.GartetixX.Localization
 
         private static AhoCorasick maleNamesTree = null;
         private static AhoCorasick femaleNamesTree = null;
+        private static Task buildTask = null;
 
         public static void BuildNamesTrie()
         {
             TaskScheduler lSynchronizationContext = TaskScheduler.FromCurrentSynchronizationContext();
             // The lists load on a background task and this method returns at once, so the trees
             // stay null until that task finishes.
-            Task.Factory.StartNew(() =>
+            buildTask = Task.Factory.StartNew(() =>
             {
                 String namesPath = Assembly.GetExecutingAssembly().GetManifestResourceNames().FirstOrDefault(r => r == namesListMenPath);
 
@@ -57,6 +58,9 @@ namespace Gartetix.GartetixX.Localization
             // Lowercased before matching, so a name only matches if it appears in the list the
             // same way after lowercasing.
             aName = aName.ToLower();
+
+            // Wait for the background loading to finish before reading the trees.
+            buildTask?.Wait();
             
             // Find returns every list entry occurring inside the name, so only an exact
             // whole-string hit counts; a name in both lists comes out as female.

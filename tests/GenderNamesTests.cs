@@ -1,5 +1,4 @@
 using System.Threading;
-using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,17 +12,18 @@ namespace Gartetix.GartetixX.Localization.Tests
 		[Fact]
 		public void NameIsOfTypeFemale_AnswersFromTheNameLists()
 		{
-			// BuildNamesTrie needs a host's synchronization context and starts its loading task on
-			// the current task scheduler: one whose completion shows that the lists are ready.
-			var lHostContext = new WindowsFormsSynchronizationContext();
-			var lNamesLoader = new ConcurrentExclusiveSchedulerPair();
-			Task.Factory.StartNew(() =>
+			// A host calls BuildNamesTrie on its UI thread, with a Windows Forms synchronization
+			// context, and may ask right away: the lists are still loading then.
+			var lTestContext = SynchronizationContext.Current;
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			try
 			{
-				SynchronizationContext.SetSynchronizationContext(lHostContext);
 				GenderNames.BuildNamesTrie();
-			}, CancellationToken.None, TaskCreationOptions.None, lNamesLoader.ConcurrentScheduler).Wait();
-			lNamesLoader.Complete();
-			lNamesLoader.Completion.Wait();
+			}
+			finally
+			{
+				SynchronizationContext.SetSynchronizationContext(lTestContext);
+			}
 
 			Assert.True(GenderNames.NameIsOfTypeFemale("anna"));
 			Assert.False(GenderNames.NameIsOfTypeFemale("thomas"));
