@@ -5,7 +5,7 @@ using Xunit;
 namespace Gartetix.GartetixX.Localization.Tests
 {
 	/// <summary>
-	/// Job 7: gender from a first name, and the automaton it rests on.
+	/// Gender from a first name, and the automaton it rests on.
 	/// </summary>
 	public class GenderNamesTests
 	{

@@ -3,7 +3,7 @@ using Xunit;
 namespace Gartetix.GartetixX.Localization.Tests
 {
 	/// <summary>
-	/// Job 10: hyphenation.
+	/// Hyphenation.
 	/// </summary>
 	public class HyphenationTests
 	{

@@ -4,7 +4,7 @@ using Xunit;
 namespace Gartetix.GartetixX.Localization.Tests
 {
 	/// <summary>
-	/// Job 11: the language-name text helpers.
+	/// The language-name text helpers.
 	/// </summary>
 	public class LanguageStringTests
 	{

@@ -3,7 +3,7 @@ using Xunit;
 namespace Gartetix.GartetixX.Localization.Tests
 {
 	/// <summary>
-	/// Job 1: localized strings through Language and the resource managers.
+	/// Localized strings through Language and the resource managers.
 	/// </summary>
 	public class LanguageTests
 	{

@@ -10,7 +10,7 @@ using Xunit;
 namespace Gartetix.GartetixX.Localization.Tests
 {
 	/// <summary>
-	/// Jobs 2 to 6 and 12: countries, states, postcodes, import matching, text language, formats.
+	/// Countries, states, postcodes, import matching, text language, formats.
 	/// Runs under en-US, as a host with an English UI would.
 	/// </summary>
 	public class ProLocalizationTests : IDisposable

@@ -11,7 +11,7 @@ using Xunit;
 namespace Gartetix.GartetixX.Localization.Tests
 {
 	/// <summary>
-	/// Jobs 8 and 9: spell-check dictionaries, and the spell checker for a control.
+	/// Spell-check dictionaries, and the spell checker for a control.
 	/// </summary>
 	public class SpellCheckingTests
 	{
