@@ -70,18 +70,18 @@ namespace Gartetix.GartetixX.Localization
                 foreach (XmlNode node in nodes)
                     {
                         // Nodes without a readable country code are skipped.
-                        returnCC = LanguageString.XmlCountryCodeRegex(node.InnerXml.ToString());
+                        returnCC = LanguageString.XmlCountryCodeRegex(node.InnerXml);
                         if (returnCC != null)
                         {                        
                             if (GlobalStateList.Count() == 0)
                             {
-                                stringReturn = LanguageString.XmlCountryList(node.InnerXml.ToString(), returnCC, nameReg);
+                                stringReturn = LanguageString.XmlCountryList(node.InnerXml, returnCC, nameReg);
                                 GlobalStateList.Add(returnCC, new Dictionary<string, string>());
                                 GlobalStateList.Last().Value.Add(stringReturn[0], stringReturn[1]);
                             }
                             else if (GlobalStateList.Any(s => s.Key == returnCC))
                             {
-                                stringReturn = LanguageString.XmlCountryList(node.InnerXml.ToString(), returnCC, nameReg);
+                                stringReturn = LanguageString.XmlCountryList(node.InnerXml, returnCC, nameReg);
                                 // A state key already present for this country makes Add throw;
                                 // the catch below then ends the build, keeping only the states
                                 // added so far.
@@ -89,7 +89,7 @@ namespace Gartetix.GartetixX.Localization
                             }
                             else                           
                             {
-                                stringReturn = LanguageString.XmlCountryList(node.InnerXml.ToString(), returnCC, nameReg);
+                                stringReturn = LanguageString.XmlCountryList(node.InnerXml, returnCC, nameReg);
                                 GlobalStateList.Add(returnCC, new Dictionary<string, string>());
                                 GlobalStateList.Last().Value.Add(stringReturn[0], stringReturn[1]);
                             }
