@@ -460,9 +460,9 @@ namespace Gartetix.GartetixX.Localization {
             {
                 var stateListTemp = GetStates(territoryCode);
                 // Compares names case-insensitively via ToUpper. A territory without states or an
-                // unmatched name throws here, since FirstOrDefault on a dictionary yields a
-                // default pair, not null, and only the first access of Value or Key on null fails.
-                return stateListTemp.Where(s => s.Value.ToUpper() == stateName.ToUpper()).FirstOrDefault().Key;
+                // unmatched name gives null, since FirstOrDefault on a dictionary yields a
+                // default pair, whose Key is null.
+                return stateListTemp?.Where(s => s.Value.ToUpper() == stateName.ToUpper()).FirstOrDefault().Key;
             }
 
             return null;

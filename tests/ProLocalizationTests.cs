@@ -78,6 +78,7 @@ namespace Gartetix.GartetixX.Localization.Tests
 			Assert.Equal("9", ProLocalization.GetStateNameByName("vienna", "AT"));
 			Assert.Equal("3-Lower Austria", ProLocalization.LocalizedStatesListString("AT")[2]);
 			Assert.Null(ProLocalization.GetStates("ZZ"));
+			Assert.Null(ProLocalization.GetStateNameByName("Vienna", "ZZ"));
 			Assert.Empty(ProLocalization.LocalizedStatesListString("ZZ"));
 		}
 
