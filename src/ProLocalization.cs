@@ -459,9 +459,9 @@ namespace Gartetix.GartetixX.Localization {
             if (!string.IsNullOrWhiteSpace(stateName) || !string.IsNullOrWhiteSpace(territoryCode))
             {
                 var stateListTemp = GetStates(territoryCode);
-                // Compares names case-insensitively via ToUpper. A territory without states or an
-                // unmatched name gives null, since FirstOrDefault on a dictionary yields a
-                // default pair, whose Key is null.
+                // Compares names case-insensitively via ToUpper. A territory without states gives
+                // null through ?., and an unmatched name gives null, since FirstOrDefault on a
+                // dictionary yields a default pair, whose Key is null.
                 return stateListTemp?.Where(s => s.Value.ToUpper() == stateName.ToUpper()).FirstOrDefault().Key;
             }
 
